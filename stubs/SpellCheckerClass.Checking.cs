@@ -37,13 +37,13 @@ namespace SPELLCHECKERLib {
             set {
                 if (linked != null) {
                     linked.KeyPress -= OnLinkedKeyPress;
-                    linked.MouseUp -= OnLinkedMouseUp;
+                    linked.MouseDown -= OnLinkedMouseDown;
                 }
                 linkedHandle = value;
                 linked = Control.FromHandle((IntPtr) value) as TextBoxBase;
                 if (linked != null) {
                     linked.KeyPress += OnLinkedKeyPress;
-                    linked.MouseUp += OnLinkedMouseUp;
+                    linked.MouseDown += OnLinkedMouseDown;
                 }
             }
         }
@@ -206,10 +206,14 @@ namespace SPELLCHECKERLib {
             }
         }
         
-        private void OnLinkedMouseUp(object sender, MouseEventArgs e) {
+        /// <summary>
+        /// With ChangePopup, a right click puts the caret there and sets the popup for its word,
+        /// which the control then shows as its own.
+        /// </summary>
+        private void OnLinkedMouseDown(object sender, MouseEventArgs e) {
             if (ChangePopup && e.Button == MouseButtons.Right) {
                 linked.Select(linked.GetCharIndexFromPosition(e.Location), 0);
-                ShowPopup(e.Location);
+                Popup();
             }
         }
         
@@ -225,14 +229,24 @@ namespace SPELLCHECKERLib {
         }
         
         /// <summary>
-        /// The popup for the word at the caret: its suggestions, then Ignore All and Add to
-        /// Dictionary; shown at the caret unless a point is given.
+        /// Shows the popup at the caret unless a point is given.
         /// </summary>
         private void ShowPopup(Point? at) {
+            ContextMenuStrip menu = Popup();
+            if (menu != null) {
+                menu.Show(linked, at ?? linked.GetPositionFromCharIndex(linked.SelectionStart));
+            }
+        }
+        
+        /// <summary>
+        /// The popup for the word at the caret, set as the linked control's: its suggestions, then
+        /// Ignore All and Add to Dictionary. Null when there is no word there.
+        /// </summary>
+        private ContextMenuStrip Popup() {
             TextBoxBase box = LinkedBox();
             Match m = box == null ? null : WordAt(box.Text, box.SelectionStart);
             if (m == null) {
-                return;
+                return null;
             }
             string word = m.Value;
             int handle = linkedHandle;
@@ -251,8 +265,10 @@ namespace SPELLCHECKERLib {
             menu.Items.Add(new ToolStripSeparator());
             menu.Items.Add(labels["IgnoreAll"], null, delegate { AddToIgnoreAll(word); });
             menu.Items.Add(labels["AddToDictionary"], null, delegate { AddWord(word); });
+            // Mono's text boxes keep an edit menu of their own as ContextMenu, which would show instead.
+            box.ContextMenu = null;
             box.ContextMenuStrip = menu;
-            menu.Show(box, at ?? box.GetPositionFromCharIndex(box.SelectionStart));
+            return menu;
         }
         
         public void WriteLabelsTemplate(string labelsFileName) {

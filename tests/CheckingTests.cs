@@ -155,7 +155,7 @@ namespace AxSpellChecker.Tests {
         [Fact]
         public void PopupSuggestionPutsItInAndLabelsChangeItsTexts() {
             using (var h = new Harness()) {
-                h.OpenLex("the", "cat");
+                h.OpenLex("the", "cat", "sat");
                 h.Control.LinkedTextControlHandle = (int) h.Box.Handle;
                 var manual = new List<string>();
                 h.Control.WordCorrectedManually += (sender, e) => manual.Add(e.badWord + ">" + e.correction + "#" + e.correctionIndex);
@@ -168,6 +168,13 @@ namespace AxSpellChecker.Tests {
                 items[0].PerformClick();
                 Assert.Equal("a cat sat", h.Box.Text);
                 Assert.Equal(new[] { "cta>cat#0" }, manual);
+
+                h.Control.ChangePopup = true;
+                h.Box.Text = "a cta sta";
+                System.Drawing.Point at = h.Box.GetPositionFromCharIndex(7);
+                Message rightClick = Message.Create(h.Box.Handle, 0x204, (System.IntPtr) 2, (System.IntPtr) ((at.Y + 3) << 16 | at.X + 4));
+                h.Box.WindowTarget.OnMessage(ref rightClick);
+                Assert.Equal("sat", h.Box.ContextMenuStrip.Items[0].Text);
 
                 string labels = Path.Combine(h.Folder, "labels.txt");
                 h.Control.WriteLabelsTemplate(labels);
