@@ -246,6 +246,10 @@ namespace SPELLCHECKERLib {
             TextBoxBase box = LinkedBox();
             Match m = box == null ? null : WordAt(box.Text, box.SelectionStart);
             if (m == null) {
+                // A popup left from another word would change that word's old place.
+                if (box != null) {
+                    box.ContextMenuStrip = null;
+                }
                 return null;
             }
             string word = m.Value;
