@@ -138,7 +138,7 @@ namespace SPELLCHECKERLib {
         }
         
         public string GetLanguageName(string dictFileName) {
-            Lex lex = mains.Find(l => l.FilePath == dictFileName) ?? ReadLex(dictFileName);
+            Lex lex = OpenedOrRead(dictFileName);
             return lex == null ? "" : lex.Name;
         }
         
@@ -179,7 +179,7 @@ namespace SPELLCHECKERLib {
         /// opened.
         /// </summary>
         public void ExportWordsToLex(string dictionaryName, string inputWordList) {
-            Lex lex = mains.Find(l => l.FilePath == dictionaryName) ?? ReadLex(dictionaryName);
+            Lex lex = OpenedOrRead(dictionaryName);
             List<string> words = ReadWordList(inputWordList, Encoding.UTF8);
             if (lex != null && words != null) {
                 words.ForEach(lex.Add);
@@ -196,7 +196,7 @@ namespace SPELLCHECKERLib {
         }
         
         public void ExportSptToLex(string dictionaryFile, string inputSptFile) {
-            Lex lex = mains.Find(l => l.FilePath == dictionaryFile) ?? ReadLex(dictionaryFile);
+            Lex lex = OpenedOrRead(dictionaryFile);
             string[] spt = ReadLines(inputSptFile);
             if (lex != null && spt != null) {
                 lex.Characters = spt.Length > 0 ? spt[0] : "";
@@ -439,22 +439,26 @@ namespace SPELLCHECKERLib {
         }
         
         /// <summary>
+        /// The opened main dictionary of that file, or else the file as read.
+        /// </summary>
+        private Lex OpenedOrRead(string path) {
+            return mains.Find(l => l.FilePath == path) ?? ReadLex(path);
+        }
+        
+        /// <summary>
         /// A word list's trimmed, non-empty lines, or null after OnError when the file is missing.
         /// </summary>
         private List<string> ReadWordList(string path, Encoding encoding) {
-            if (!File.Exists(path)) {
-                Error(sceErrorConstants.sceFileNotFound, path);
-                return null;
-            }
-            return File.ReadAllLines(path, encoding).Select(line => line.Trim()).Where(line => line.Length > 0).Distinct().ToList();
+            string[] lines = ReadLines(path, encoding);
+            return lines == null ? null : lines.Select(line => line.Trim()).Where(line => line.Length > 0).Distinct().ToList();
         }
         
-        private string[] ReadLines(string path) {
+        private string[] ReadLines(string path, Encoding encoding = null) {
             if (!File.Exists(path)) {
                 Error(sceErrorConstants.sceFileNotFound, path);
                 return null;
             }
-            return File.ReadAllLines(path, Encoding.UTF8);
+            return File.ReadAllLines(path, encoding ?? Encoding.UTF8);
         }
         
         private bool WriteLines(string path, IEnumerable<string> lines) {
