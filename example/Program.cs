@@ -29,15 +29,21 @@ namespace SpellCheckerExample {
         }
         
         /// <summary>
-        /// Builds the main dictionary from words.txt and creates a custom one, both in the temp
-        /// folder, then links the text box.
+        /// Builds the main dictionary from words.txt and opens the custom one, created when it is
+        /// missing, both in the temp folder, then links the text box.
         /// </summary>
         private void OnLoad(object sender, EventArgs e) {
             string folder = Path.GetTempPath();
             string lex = Path.Combine(folder, "SpellCheckerExample.lex");
             spellChecker.CreateLexFromCodePage("English", "Common English words", Path.Combine(Application.StartupPath, "words.txt"), "65001", lex, false);
             spellChecker.OpenDictionary(lex);
-            spellChecker.CreateCustomDictionary(Path.Combine(folder, "SpellCheckerExample.dic"));
+            string custom = Path.Combine(folder, "SpellCheckerExample.dic");
+            if (File.Exists(custom)) {
+                spellChecker.OpenCustomDictionary(custom);
+            }
+            else {
+                spellChecker.CreateCustomDictionary(custom);
+            }
             spellChecker.AddAutoCorrectReplacement("teh", "the");
             spellChecker.AddAutoCorrectReplacement("adn", "and");
             spellChecker.CheckSpellingAsYouType = true;

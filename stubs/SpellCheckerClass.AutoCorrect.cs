@@ -119,7 +119,7 @@ namespace SPELLCHECKERLib {
                         || CorrectCapsLock && CapsLock.IsMatch(word)) {
                     word = char.ToUpper(word[0]) + word.Substring(1).ToLower();
                 }
-                if (previous == null ? capitalizeFirstLetter : CapitalizeSentence && SentenceEnd.IsMatch(gap) && !IsFirstLetterException(previous)) {
+                if (previous == null ? capitalizeFirstLetter : CapitalizeSentence && SentenceEnd.IsMatch(gap) && !IsFirstLetterException(text.Substring(0, last))) {
                     word = char.ToUpper(word[0]) + word.Substring(1);
                 }
                 result.Append(gap).Append(word);
@@ -131,10 +131,11 @@ namespace SPELLCHECKERLib {
         }
         
         /// <summary>
-        /// A first-letter exception such as "approx." matches the word before its stop.
+        /// A first-letter exception such as "approx." or "e.g." matches the text that ends before its
+        /// stop, from a word's start.
         /// </summary>
-        private bool IsFirstLetterException(string word) {
-            return firstLetterExceptions.Exists(exception => string.Equals(exception.TrimEnd('.'), word, StringComparison.OrdinalIgnoreCase));
+        private bool IsFirstLetterException(string before) {
+            return firstLetterExceptions.Exists(exception => Regex.IsMatch(before, @"(?<![\p{L}\p{N}])" + Regex.Escape(exception.TrimEnd('.')) + "$", RegexOptions.IgnoreCase));
         }
         
         /// <summary>

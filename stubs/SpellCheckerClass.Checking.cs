@@ -269,9 +269,12 @@ namespace SPELLCHECKERLib {
             menu.Items.Add(new ToolStripSeparator());
             menu.Items.Add(labels["IgnoreAll"], null, delegate { AddToIgnoreAll(word); });
             menu.Items.Add(labels["AddToDictionary"], null, delegate { AddWord(word); });
-            // Mono's text boxes keep an edit menu of their own as ContextMenu, which would show instead.
+            // Mono's text boxes keep an edit menu of their own as ContextMenu, which would show instead;
+            // it comes back when the popup closes, so that a later right click shows no stale popup.
+            ContextMenu edit = box.ContextMenu;
             box.ContextMenu = null;
             box.ContextMenuStrip = menu;
+            menu.Closed += delegate { box.ContextMenuStrip = null; box.ContextMenu = edit; };
             return menu;
         }
         

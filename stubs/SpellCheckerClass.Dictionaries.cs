@@ -206,6 +206,7 @@ namespace SPELLCHECKERLib {
         
         public void CreateCustomDictionary(string customDictFileName) {
             if (WriteLines(customDictFileName, new string[0])) {
+                customs.FindAll(lex => lex.FilePath == customDictFileName).ForEach(lex => lex.Clear());
                 OpenCustomDictionary(customDictFileName);
             }
         }

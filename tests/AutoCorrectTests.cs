@@ -34,6 +34,8 @@ namespace AxSpellChecker.Tests {
                 h.Control.AddFirstLetterException("approx.");
                 Assert.Equal("approx. two", Correct(h, "approx. two", false, false));
                 Assert.Equal("Approx. two", Correct(h, "approx. two", true));
+                h.Control.AddFirstLetterException("e.g.");
+                Assert.Equal("see e.g. two", Correct(h, "see e.g. two", false, false));
             }
         }
 

@@ -162,12 +162,15 @@ namespace AxSpellChecker.Tests {
                 h.Box.Text = "a cta sat";
                 h.Box.Select(3, 0);
                 h.Control.ShowTextControlPopup();
-                ToolStripItemCollection items = h.Box.ContextMenuStrip.Items;
+                ContextMenuStrip popup = h.Box.ContextMenuStrip;
+                ToolStripItemCollection items = popup.Items;
                 Assert.Equal("cat", items[0].Text);
                 Assert.Equal("Ignore All", items[items.Count - 2].Text);
                 items[0].PerformClick();
                 Assert.Equal("a cat sat", h.Box.Text);
                 Assert.Equal(new[] { "cta>cat#0" }, manual);
+                popup.Close();
+                Assert.Null(h.Box.ContextMenuStrip);
 
                 h.Control.ChangePopup = true;
                 h.Box.Text = "a cta sta";

@@ -73,6 +73,9 @@ namespace AxSpellChecker.Tests {
                 Assert.Equal(new[] { second }, cleared);
                 Assert.False(h.Control.DoesWordExist("Zorg"));
                 Assert.Empty(File.ReadAllLines(second));
+                h.Control.AddWord("Zorg");
+                h.Control.CreateCustomDictionary(second);
+                Assert.False(h.Control.DoesWordExist("Zorg"));
 
                 h.Control.CloseCustomDictionary(first);
                 Assert.Equal(second, h.Control.ActiveCustomDictionaryPath);
