@@ -110,7 +110,6 @@ namespace SPELLCHECKERLib {
         
         public bool CorrectText(string text, out object correctedText, bool capitalizeFirstLetter) {
             StringBuilder result = new StringBuilder();
-            string previous = null;
             int last = 0;
             foreach (Match m in WordPattern.Matches(text)) {
                 string gap = text.Substring(last, m.Index - last);
@@ -119,11 +118,10 @@ namespace SPELLCHECKERLib {
                         || CorrectCapsLock && CapsLock.IsMatch(word)) {
                     word = char.ToUpper(word[0]) + word.Substring(1).ToLower();
                 }
-                if (previous == null ? capitalizeFirstLetter : CapitalizeSentence && SentenceEnd.IsMatch(gap) && !IsFirstLetterException(text.Substring(0, last))) {
+                if (last == 0 ? capitalizeFirstLetter : CapitalizeSentence && SentenceEnd.IsMatch(gap) && !IsFirstLetterException(text.Substring(0, last))) {
                     word = char.ToUpper(word[0]) + word.Substring(1);
                 }
                 result.Append(gap).Append(word);
-                previous = m.Value;
                 last = m.Index + m.Length;
             }
             correctedText = result.Append(text.Substring(last)).ToString();
