@@ -55,14 +55,14 @@ namespace SPELLCHECKERLib {
             return corrected ?? "";
         }
         
-        public int CheckTextControl(scrCheckingRange __MIDL_0015) {
+        public int CheckTextControl(scrCheckingRange range) {
             TextBoxBase box = LinkedBox();
             if (box == null) {
                 return 0;
             }
             string text = box.Text;
-            int start = __MIDL_0015 == scrCheckingRange.scrEntireText ? 0 : box.SelectionStart;
-            int length = __MIDL_0015 == scrCheckingRange.scrSelectionOnly ? box.SelectionLength : text.Length - start;
+            int start = range == scrCheckingRange.scrEntireText ? 0 : box.SelectionStart;
+            int length = range == scrCheckingRange.scrSelectionOnly ? box.SelectionLength : text.Length - start;
             cesCheckExitStatus status;
             string corrected = Check(text.Substring(start, length), out status);
             if (corrected != null) {

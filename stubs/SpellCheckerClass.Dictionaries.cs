@@ -142,7 +142,7 @@ namespace SPELLCHECKERLib {
             return lex == null ? "" : lex.Name;
         }
         
-        public void CreateLexFromCodePage(string dicitionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive) {
+        public void CreateLexFromCodePage(string dictionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive) {
             Encoding encoding;
             try {
                 encoding = Encoding.GetEncoding(int.Parse(codePage));
@@ -153,7 +153,7 @@ namespace SPELLCHECKERLib {
             }
             List<string> words = ReadWordList(wordListFile, encoding);
             if (words != null) {
-                WriteLex(NewLex(dicitionaryName, dictionaryDescription, CharactersOf(words), caseSensitive, words), outputLexFile);
+                WriteLex(NewLex(dictionaryName, dictionaryDescription, CharactersOf(words), caseSensitive, words), outputLexFile);
             }
         }
         
